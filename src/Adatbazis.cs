@@ -753,7 +753,7 @@ namespace HorrorStory
         {
             return CsataJelzok[rnd.Next(CsataJelzok.Length)];
         }
-        public static string GetMesemmisules()
+        public static string GetMegsemmisules()
         {
             return Megsemmisulesek[rnd.Next(Megsemmisulesek.Length)];
         }

@@ -60,7 +60,7 @@ namespace HorrorStory
                      "Az egész " + Adatbazis.GetEroszakSzervezet() + " " + Adatbazis.GetBosszuJelzo() + " bosszút esküszik. " +
                      Nagybetuvel(Adatbazis.GetCsataJelzo()) + " csata kezdődik, emberei " +
                      Adatbazis.GetEroszakosCselekedet() + " a szörnyeket. " +
-                     Nagybetuvel(Nevelovel(Adatbazis.GetGyariEpulet())) + " " + Adatbazis.GetMesemmisules() +
+                     Nagybetuvel(Nevelovel(Adatbazis.GetGyariEpulet())) + " " + Adatbazis.GetMegsemmisules() +
                      ", végül ledobnak a gyárra egy " + Adatbazis.GetSzuperfegyvert() + ".";
         }
 
