@@ -16,7 +16,7 @@ namespace HorrorStory
             LayoutRoot.DataContext = tortenet;
         }
 
-        private void button1_Click(object sender, RoutedEventArgs e)
+        private void ButtonUjTortenet_Click(object sender, RoutedEventArgs e)
         {
             tortenet.UjTortenet();
         }
@@ -26,7 +26,7 @@ namespace HorrorStory
             tortenet.UjCim();
         }
 
-        private void ButtonUjTortenet_Click(object sender, RoutedEventArgs e)
+        private void ButtonUjSzoveg_Click(object sender, RoutedEventArgs e)
         {
             tortenet.UjSzoveg();
         }
